@@ -2,6 +2,7 @@
 // prints the page on top of the navigation stack and taps the button whose index each line of
 // standard input gives.
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
@@ -20,7 +21,7 @@ namespace ObnoNex.Phone
             while ((line = Console.ReadLine()) != null)
             {
                 var page = navigation.CurrentPage;
-                var buttons = page.Descendants().OfType<Button>().ToList();
+                var buttons = Buttons(page);
                 if (int.TryParse(line, out var index) && index >= 0 && index < buttons.Count)
                 {
                     ((IButtonController)buttons[index]).SendClicked();
@@ -35,7 +36,9 @@ namespace ObnoNex.Phone
 
         static void Show(Page page)
         {
-            Console.WriteLine($"{page.GetType().Name}: {page.Descendants().OfType<Button>().Count()} buttons");
+            Console.WriteLine($"{page.GetType().Name}: {Buttons(page).Count} buttons");
         }
+
+        static List<Button> Buttons(Page page) => page.Descendants().OfType<Button>().ToList();
     }
 }
