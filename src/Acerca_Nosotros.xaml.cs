@@ -17,12 +17,12 @@ namespace ObnoNex
        
 
         /// <summary>
-        /// Bound by name to the transparent button over the picture; this pushes a new MainPage
-        /// onto the stack rather than popping back.
+        /// Bound by name to the transparent button over the picture; this pops back to the MainPage
+        /// at the root of the stack rather than pushing a new one.
         /// </summary>
         async void Menu(object sender, EventArgs e)
         {
-            await Navigation.PushAsync(new MainPage());
+            await Navigation.PopToRootAsync();
         }
 
 

@@ -17,12 +17,12 @@ namespace ObnoNex
         
 
         /// <summary>
-        /// Pushes a new MainPage onto the stack instead of returning to an earlier one, the same as
-        /// on the about page.
+        /// Pops back to the MainPage at the root of the stack instead of pushing a new one, the same
+        /// as on the about page.
         /// </summary>
         async void Menu(object sender, EventArgs e)
         {
-            await Navigation.PushAsync(new MainPage());
+            await Navigation.PopToRootAsync();
         }
 
 

@@ -24,12 +24,12 @@ namespace ObnoNex
         }
 
         /// <summary>
-        /// Pushes a new MainPage onto the stack instead of popping, so each trip back to the menu
-        /// adds another page.
+        /// Pops back to the MainPage at the root of the stack instead of pushing, so a trip back to
+        /// the menu adds no page.
         /// </summary>
         async void Menu(System.Object sender, System.EventArgs e)
         {
-            await Navigation.PushAsync(new MainPage());
+            await Navigation.PopToRootAsync();
         }
 
         async void Ir2(System.Object sender, System.EventArgs e)

@@ -30,8 +30,8 @@ namespace ObnoNex
 
         private async void Menu(object sender, EventArgs e)
         {
-            // Pushes a fresh MainPage onto the stack instead of popping back to an earlier one.
-            await Navigation.PushAsync(new MainPage());
+            // Pops back to the MainPage at the root of the stack instead of pushing a fresh one.
+            await Navigation.PopToRootAsync();
         }
 
 

@@ -15,7 +15,7 @@ namespace ObnoNex
 
         private async void Menu(object sender, EventArgs e)
         {
-            await Navigation.PushAsync(new MainPage());
+            await Navigation.PopToRootAsync();
         }
 
         /// <summary>
