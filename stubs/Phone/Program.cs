@@ -24,7 +24,7 @@ namespace ObnoNex.Phone
                 var buttons = Buttons(page);
                 if (int.TryParse(line, out var index) && index >= 0 && index < buttons.Count)
                 {
-                    ((IButtonController)buttons[index]).SendClicked();
+                    buttons[index].SendClicked();
                     Show(navigation.CurrentPage);
                 }
                 else
